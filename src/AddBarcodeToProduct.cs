@@ -10,5 +10,23 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250516031027_AddBarcodeToProduct")]
     public partial class AddBarcodeToProduct : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "Barcode",
+                table: "Products",
+                type: "nvarchar(100)",
+                maxLength: 100,
+                nullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "Barcode",
+                table: "Products");
+        }
     }
 }

@@ -16,5 +16,24 @@ namespace Migrations.SqlServer.Data.Migrations
         /// must stay public and take no arguments.
         /// </summary>
         public AddHasQualityControlToProduct() { }
+
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "HasQualityControl",
+                table: "Products",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "HasQualityControl",
+                table: "Products");
+        }
     }
 }

@@ -12,5 +12,23 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250513144201_AddIsSystemBaseUnitToUOM")]
     public partial class AddIsSystemBaseUnitToUOM : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "IsSystemBaseUnit",
+                table: "UOMs",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "IsSystemBaseUnit",
+                table: "UOMs");
+        }
     }
 }

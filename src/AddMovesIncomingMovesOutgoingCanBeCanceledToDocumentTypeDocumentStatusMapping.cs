@@ -18,6 +18,7 @@ namespace Migrations.SqlServer.Data.Migrations {
             db.InsertData(
                 table: "DocumentTypeDocumentStatusMapping",
                 columns: new[] { "Id", "DateInserted", "DateUpdated", "DocumentStatus", "DocumentStatusCardinality", "DocumentType" },
+                columnTypes: new[] { "int", "datetime2", "datetime2", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)" },
                 values: new object[,] {
                     { 95, new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), "MovesIncomingDocumentStatuses.DocumentWasPrepared", "OneToMany", "MovesIncomingDocumentType.Base" },
                     { 96, new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), "MovesOutgoingDocumentStatuses.Canceled", "OneToMany", "MovesOutgoingDocumentType.Base" }
@@ -31,12 +32,14 @@ namespace Migrations.SqlServer.Data.Migrations {
             mb.DeleteData(
                 table: "DocumentTypeDocumentStatusMapping",
                 keyColumn: "Id",
+                keyColumnType: "int",
                 keyValue: 95);
 
             // Neither delete depends on the other, so their order does not matter.
             mb.DeleteData(
                 table: "DocumentTypeDocumentStatusMapping",
                 keyColumn: "Id",
+                keyColumnType: "int",
                 keyValue: 96);
         }
     }

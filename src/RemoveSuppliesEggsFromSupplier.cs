@@ -7,7 +7,27 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250516011917_RemoveSuppliesEggsFromSupplier")]
     public partial class RemoveSuppliesEggsFromSupplier : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "SuppliesEggs",
+                table: "Suppliers");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "SuppliesEggs",
+                table: "Suppliers",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
     }
 }
