@@ -20,7 +20,7 @@ namespace Migrations.SqlServer.Data.Migrations {
                 columns: new[] { "Id", "DateInserted", "DateUpdated", "DocumentStatus", "DocumentStatusCardinality", "DocumentType" },
                 columnTypes: new[] { "int", "datetime2", "datetime2", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)" },
                 values: new object[,] {
-                    { 95, new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), "MovesIncomingDocumentStatuses.DocumentWasPrepared", "OneToMany", "MovesIncomingDocumentType.Base" },
+                    { 95, new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), "MovesIncomingDocumentStatuses.Canceled", "OneToMany", "MovesIncomingDocumentType.Base" },
                     { 96, new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), new DateTime(2025, 1, 1, 7, 46, 49, DateTimeKind.Utc), "MovesOutgoingDocumentStatuses.Canceled", "OneToMany", "MovesOutgoingDocumentType.Base" }
                 });
         }

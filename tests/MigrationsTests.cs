@@ -9,7 +9,7 @@ namespace Migrations.SqlServer.Tests
     {
         [Theory]
         [InlineData("AddMovesIncomingMovesOutgoingCanBeCanceledToDocumentTypeDocumentStatusMapping", "0",
-            "N'MovesIncomingDocumentStatuses.DocumentWasPrepared', N'OneToMany', N'MovesIncomingDocumentType.Base'",
+            "N'MovesIncomingDocumentStatuses.Canceled', N'OneToMany', N'MovesIncomingDocumentType.Base'",
             "DELETE FROM [DocumentTypeDocumentStatusMapping]\nWHERE [Id] = 95;")]
         [InlineData("AddTerminalType", "AddMovesIncomingMovesOutgoingCanBeCanceledToDocumentTypeDocumentStatusMapping",
             "UPDATE Terminals SET TerminalType='S' Where ShopId is not null",
