@@ -11,11 +11,11 @@ namespace Migrations.SqlServer.Data.Migrations {
     [Migration("20250401101622_AddMovesIncomingMovesOutgoingCanBeCanceledToDocumentTypeDocumentStatusMapping")]
     public partial class AddMovesIncomingMovesOutgoingCanBeCanceledToDocumentTypeDocumentStatusMapping : Migration {
         /// <inheritdoc />
-        protected override void Up(MigrationBuilder db) {
+        protected override void Up(MigrationBuilder migrationBuilder) {
             // Ids 95 and 96 are set by hand, so the insert fails if either Id already exists, and
             // Down finds the rows only by these values. The timestamps are fixed so every database
             // gets identical rows.
-            db.InsertData(
+            migrationBuilder.InsertData(
                 table: "DocumentTypeDocumentStatusMapping",
                 columns: new[] { "Id", "DateInserted", "DateUpdated", "DocumentStatus", "DocumentStatusCardinality", "DocumentType" },
                 columnTypes: new[] { "int", "datetime2", "datetime2", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)" },
@@ -26,17 +26,17 @@ namespace Migrations.SqlServer.Data.Migrations {
         }
 
         /// <inheritdoc />
-        protected override void Down(MigrationBuilder mb) {
+        protected override void Down(MigrationBuilder migrationBuilder) {
             // Deletes by Id alone, so the Ids must match Up. A row edited after Up is still
             // removed.
-            mb.DeleteData(
+            migrationBuilder.DeleteData(
                 table: "DocumentTypeDocumentStatusMapping",
                 keyColumn: "Id",
                 keyColumnType: "int",
                 keyValue: 95);
 
             // Neither delete depends on the other, so their order does not matter.
-            mb.DeleteData(
+            migrationBuilder.DeleteData(
                 table: "DocumentTypeDocumentStatusMapping",
                 keyColumn: "Id",
                 keyColumnType: "int",
