@@ -1,15 +1,17 @@
-using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Shared.Data.DbContexts;
 
 #nullable disable
 
 namespace Migrations.SqlServer.Data.Migrations
 {
-    [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(Shared.Data.DbContexts.AppDbContext))]
-    [Microsoft.EntityFrameworkCore.Migrations.Migration("20250612093015_AddProductionRunStatusToProductionRun")]
-    public partial class AddProductionRunStatusToProductionRun : Microsoft.EntityFrameworkCore.Migrations.Migration
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250612093015_AddProductionRunStatusToProductionRun")]
+    public partial class AddProductionRunStatusToProductionRun : Migration
     {
         /// <inheritdoc />
-        protected override void Up(Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
+        protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<int>(
                 name: "ProductionRunStatus",
@@ -20,7 +22,7 @@ namespace Migrations.SqlServer.Data.Migrations
         }
 
         /// <inheritdoc />
-        protected override void Down(Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
+        protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropColumn(
                 name: "ProductionRunStatus",
