@@ -2,7 +2,6 @@ using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Migrations.SqlServer.Data.Migrations;
 using Shared.Data.DbContexts;
 
 #nullable disable
