@@ -11,12 +11,6 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250509045604_AddHasQualityControlToProduct")]
     public partial class AddHasQualityControlToProduct : Migration
     {
-        /// <summary>
-        /// The migrations tooling creates this class through a parameterless constructor, so it
-        /// must stay public and take no arguments.
-        /// </summary>
-        public AddHasQualityControlToProduct() { }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -14,14 +14,6 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250516011528_CreateSupplierProductTypeTable")]
     public partial class CreateSupplierProductTypeTable : Migration
     {
-        /// <summary>
-        /// The constructor is empty; the table changes live in the Up and Down methods of this
-        /// partial class, which EF Core runs during upgrade.
-        /// </summary>
-        public CreateSupplierProductTypeTable()
-        {
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
